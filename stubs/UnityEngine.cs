@@ -31,7 +31,6 @@ namespace UnityEngine
     {
       return new AssetBundle
       {
-        name = Path.GetFileName(path),
         assetNames = File.ReadAllLines(path).Select(line => line.Trim()).Where(line => line.Length > 0 && !line.StartsWith("#")).ToArray()
       };
     }
