@@ -977,21 +977,21 @@ namespace Lethal_Company_CustomEmotesAPI_Template_Mod
       // repeats the Monetochka block from Awake, with the same clips and internalName, so calling
       // this after Awake registers that name a second time. The second emote reads sync, dmca and
       // customName.
-      CustomEmoteParams zombie = new CustomEmoteParams();
-      zombie.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("monetochka.anim") };
-      zombie.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("kazdij_raz.ogg") };
-      zombie.audioLoops = true;
-      zombie.visible = true;
-      zombie.syncAnim = true;
-      zombie.syncAudio = true;
-      zombie.startPref = -1;
-      zombie.joinPref = -1;
-      zombie.internalName = "Monetochka";
-      zombie.lockType = AnimationClipParams.LockType.headBobbing;
-      zombie.willGetClaimedByDMCA = false;
-      zombie.audioLevel = 0.3f;
-      zombie.displayName = "Monetochka";
-      EmoteImporter.ImportEmote(zombie);
+      CustomEmoteParams monetochka = new CustomEmoteParams();
+      monetochka.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("monetochka.anim") };
+      monetochka.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("kazdij_raz.ogg") };
+      monetochka.audioLoops = true;
+      monetochka.visible = true;
+      monetochka.syncAnim = true;
+      monetochka.syncAudio = true;
+      monetochka.startPref = -1;
+      monetochka.joinPref = -1;
+      monetochka.internalName = "Monetochka";
+      monetochka.lockType = AnimationClipParams.LockType.headBobbing;
+      monetochka.willGetClaimedByDMCA = false;
+      monetochka.audioLevel = 0.3f;
+      monetochka.displayName = "Monetochka";
+      EmoteImporter.ImportEmote(monetochka);
 
       // The asset names (imba.anim, zombie.mp3) share nothing with the internal name, so search by
       // these strings to find its files.
