@@ -834,21 +834,21 @@ namespace Lethal_Company_CustomEmotesAPI_Template_Mod
       nizmoo.displayName = "Nizmoo";
       EmoteImporter.ImportEmote(nizmoo);
 
-      CustomEmoteParams Jajca = new CustomEmoteParams();
-      Jajca.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("inthened_jajca.anim") };
-      Jajca.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("intheend_jajca.mp3") };
-      Jajca.audioLoops = true;
-      Jajca.visible = true;
-      Jajca.syncAnim = true;
-      Jajca.syncAudio = true;
-      Jajca.startPref = -1;
-      Jajca.joinPref = -1;
-      Jajca.internalName = "Jajca";
-      Jajca.lockType = AnimationClipParams.LockType.headBobbing;
-      Jajca.willGetClaimedByDMCA = false;
-      Jajca.audioLevel = 0.3f;
-      Jajca.displayName = "Jajca";
-      EmoteImporter.ImportEmote(Jajca);
+      CustomEmoteParams jajca = new CustomEmoteParams();
+      jajca.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("inthened_jajca.anim") };
+      jajca.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("intheend_jajca.mp3") };
+      jajca.audioLoops = true;
+      jajca.visible = true;
+      jajca.syncAnim = true;
+      jajca.syncAudio = true;
+      jajca.startPref = -1;
+      jajca.joinPref = -1;
+      jajca.internalName = "Jajca";
+      jajca.lockType = AnimationClipParams.LockType.headBobbing;
+      jajca.willGetClaimedByDMCA = false;
+      jajca.audioLevel = 0.3f;
+      jajca.displayName = "Jajca";
+      EmoteImporter.ImportEmote(jajca);
 
       CustomEmoteParams invincible = new CustomEmoteParams();
       invincible.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("invincible.anim") };
