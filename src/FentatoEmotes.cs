@@ -866,21 +866,21 @@ namespace Lethal_Company_CustomEmotesAPI_Template_Mod
       invincible.displayName = "Invincible Edit";
       EmoteImporter.ImportEmote(invincible);
 
-      CustomEmoteParams getavaw = new CustomEmoteParams();
-      getavaw.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("get_away.anim") };
-      getavaw.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("get_away.mp3") };
-      getavaw.audioLoops = true;
-      getavaw.visible = true;
-      getavaw.syncAnim = true;
-      getavaw.syncAudio = true;
-      getavaw.startPref = -1;
-      getavaw.joinPref = -1;
-      getavaw.internalName = "Get Away";
-      getavaw.lockType = AnimationClipParams.LockType.headBobbing;
-      getavaw.willGetClaimedByDMCA = false;
-      getavaw.audioLevel = 0.3f;
-      getavaw.displayName = "Get Away";
-      EmoteImporter.ImportEmote(getavaw);
+      CustomEmoteParams get_away = new CustomEmoteParams();
+      get_away.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("get_away.anim") };
+      get_away.primaryAudioClips = new AudioClip[] { Assets.Load<AudioClip>("get_away.mp3") };
+      get_away.audioLoops = true;
+      get_away.visible = true;
+      get_away.syncAnim = true;
+      get_away.syncAudio = true;
+      get_away.startPref = -1;
+      get_away.joinPref = -1;
+      get_away.internalName = "Get Away";
+      get_away.lockType = AnimationClipParams.LockType.headBobbing;
+      get_away.willGetClaimedByDMCA = false;
+      get_away.audioLevel = 0.3f;
+      get_away.displayName = "Get Away";
+      EmoteImporter.ImportEmote(get_away);
 
       CustomEmoteParams fruity = new CustomEmoteParams();
       fruity.primaryAnimationClips = new AnimationClip[] { Assets.Load<AnimationClip>("fruity20.anim") };
